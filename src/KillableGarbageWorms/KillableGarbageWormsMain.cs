@@ -13,10 +13,10 @@
 	    
 		private void OnEnable()
 		{
-			On.GarbageWorm.Violence += InitKillableGarbageWormHook;
+			On.GarbageWorm.Violence += KillableGarbageWormHook;
 		}
 
-		private void InitKillableGarbageWormHook(On.GarbageWorm.orig_Violence orig, GarbageWorm self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus)
+		private void KillableGarbageWormHook(On.GarbageWorm.orig_Violence orig, GarbageWorm self, BodyChunk source, Vector2? directionAndMomentum, BodyChunk hitChunk, PhysicalObject.Appendage.Pos hitAppendage, Creature.DamageType type, float damage, float stunBonus)
 		{
 			self.Damage(damage);
 			
